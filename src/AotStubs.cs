@@ -17,7 +17,7 @@ namespace Unity.VisualScripting.Generated.Aot
 /// it would take the instantiations and operator references away with the type.
 /// </summary>
 [UnityEngine.Scripting.PreserveAttribute]
-public class AotStubs
+public partial class AotStubs
 {
     /// <summary>
     /// Each method name pairs a concrete type with the operator that graphs call on it. The

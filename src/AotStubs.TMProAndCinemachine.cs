@@ -39,13 +39,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // arguments follow the operator's signature: two UnityEngine.Object parameters and a
             // bool result. A different list would keep an instantiation other than the one the
             // invoker needs.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             // The invoker wraps a static operator, so the target argument has no instance and is
             // null. Referencing the typed overload keeps that call path for this instantiation.
-            _g1.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object), c, d);
             // The overload taking only the target is referenced too, so it is generated for the
             // same closed type.
-            _g1.Invoke(default(System.Object));
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -61,9 +61,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Binds to UnityEngine.Object's != for the same reason the Equality stub binds to its
             // ==.
             _ = c != d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -80,10 +80,10 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool)d;
             // Only two type arguments here: one UnityEngine.Object parameter and the bool result,
             // matching the conversion operator.
-            StaticFunctionInvoker<UnityEngine.Object, bool> _g2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g2.Invoke(default(System.Object), d);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), d);
             // Target-only overload, kept for this two-argument instantiation as well.
-            _g2.Invoke(default(System.Object));
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -97,9 +97,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c == d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -113,9 +113,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c != d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -127,9 +127,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object d = default;
             _ = (bool)d;
-            StaticFunctionInvoker<UnityEngine.Object, bool> _g2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g2.Invoke(default(System.Object), d);
-            _g2.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -142,9 +142,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c == d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -157,9 +157,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c != d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -171,9 +171,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object d = default;
             _ = (bool)d;
-            StaticFunctionInvoker<UnityEngine.Object, bool> _g2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g2.Invoke(default(System.Object), d);
-            _g2.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -186,9 +186,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c == d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -201,9 +201,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c != d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -215,9 +215,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object d = default;
             _ = (bool)d;
-            StaticFunctionInvoker<UnityEngine.Object, bool> _g2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g2.Invoke(default(System.Object), d);
-            _g2.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -230,9 +230,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c == d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -245,9 +245,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c != d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -259,9 +259,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object d = default;
             _ = (bool)d;
-            StaticFunctionInvoker<UnityEngine.Object, bool> _g2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g2.Invoke(default(System.Object), d);
-            _g2.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -274,9 +274,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c == d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -289,9 +289,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c != d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -303,9 +303,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object d = default;
             _ = (bool)d;
-            StaticFunctionInvoker<UnityEngine.Object, bool> _g2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g2.Invoke(default(System.Object), d);
-            _g2.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -318,9 +318,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c == d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -333,9 +333,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c != d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -347,9 +347,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object d = default;
             _ = (bool)d;
-            StaticFunctionInvoker<UnityEngine.Object, bool> _g2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g2.Invoke(default(System.Object), d);
-            _g2.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -362,9 +362,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c == d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -377,9 +377,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c != d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -391,9 +391,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object d = default;
             _ = (bool)d;
-            StaticFunctionInvoker<UnityEngine.Object, bool> _g2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g2.Invoke(default(System.Object), d);
-            _g2.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -406,9 +406,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c == d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -421,9 +421,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c != d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -435,9 +435,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object d = default;
             _ = (bool)d;
-            StaticFunctionInvoker<UnityEngine.Object, bool> _g2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g2.Invoke(default(System.Object), d);
-            _g2.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -450,9 +450,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c == d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -465,9 +465,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c != d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -479,9 +479,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object d = default;
             _ = (bool)d;
-            StaticFunctionInvoker<UnityEngine.Object, bool> _g2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g2.Invoke(default(System.Object), d);
-            _g2.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -494,9 +494,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c == d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -509,9 +509,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c != d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -524,9 +524,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object d = default;
             _ = (bool)d;
-            StaticFunctionInvoker<UnityEngine.Object, bool> _g2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g2.Invoke(default(System.Object), d);
-            _g2.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -539,9 +539,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c == d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -554,9 +554,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c != d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -568,9 +568,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object d = default;
             _ = (bool)d;
-            StaticFunctionInvoker<UnityEngine.Object, bool> _g2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g2.Invoke(default(System.Object), d);
-            _g2.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -583,9 +583,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c == d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -598,9 +598,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c != d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -613,9 +613,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object d = default;
             _ = (bool)d;
-            StaticFunctionInvoker<UnityEngine.Object, bool> _g2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g2.Invoke(default(System.Object), d);
-            _g2.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -628,9 +628,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c == d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -643,9 +643,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c != d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -657,9 +657,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object d = default;
             _ = (bool)d;
-            StaticFunctionInvoker<UnityEngine.Object, bool> _g2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g2.Invoke(default(System.Object), d);
-            _g2.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -672,9 +672,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c == d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -687,9 +687,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c != d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -701,9 +701,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object d = default;
             _ = (bool)d;
-            StaticFunctionInvoker<UnityEngine.Object, bool> _g2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g2.Invoke(default(System.Object), d);
-            _g2.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -716,9 +716,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c == d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -731,9 +731,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c != d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -745,9 +745,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object d = default;
             _ = (bool)d;
-            StaticFunctionInvoker<UnityEngine.Object, bool> _g2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g2.Invoke(default(System.Object), d);
-            _g2.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -760,9 +760,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c == d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -775,9 +775,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c != d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -789,9 +789,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object d = default;
             _ = (bool)d;
-            StaticFunctionInvoker<UnityEngine.Object, bool> _g2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g2.Invoke(default(System.Object), d);
-            _g2.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -804,9 +804,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c == d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -819,9 +819,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c != d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -833,9 +833,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object d = default;
             _ = (bool)d;
-            StaticFunctionInvoker<UnityEngine.Object, bool> _g2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g2.Invoke(default(System.Object), d);
-            _g2.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -848,9 +848,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c == d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -863,9 +863,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c != d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -877,9 +877,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object d = default;
             _ = (bool)d;
-            StaticFunctionInvoker<UnityEngine.Object, bool> _g2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g2.Invoke(default(System.Object), d);
-            _g2.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), d);
+            invoker.Invoke(default(System.Object));
         }
 
 
@@ -893,9 +893,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = default;
             UnityEngine.Object d = default;
             _ = c == d;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> _g1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            _g1.Invoke(default(System.Object), c, d);
-            _g1.Invoke(default(System.Object));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Object), c, d);
+            invoker.Invoke(default(System.Object));
         }
 
 

@@ -33,12 +33,12 @@ namespace Unity.VisualScripting.Generated.Aot
             // compiled instantiation, reflection-based creation of it can fail on platforms that
             // cannot generate code at run time. The argument order must match the operator's
             // parameters, with the return type last.
-            var gen_invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // Both the two-argument overload and the parameterless overload below are called, so
             // each generic method body gets its own compiled code. Dropping either call can leave
             // that path uncompiled.
-            gen_invoker0.Invoke(null, val0, val1);
-            gen_invoker0.Invoke(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -57,9 +57,9 @@ namespace Unity.VisualScripting.Generated.Aot
             }
             // The type arguments are the same as for equality. A shared generic instantiation is
             // fine here, but the stub for each operator is still kept separate.
-            var gen_invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker1.Invoke(null, val0, val1);
-            gen_invoker1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -78,11 +78,11 @@ namespace Unity.VisualScripting.Generated.Aot
             var val1 = (bool)val0;
             // This is a single-parameter instantiation, Object to bool. It is distinct from the
             // two-parameter one, so it needs its own construction.
-            var gen_invoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // The one-argument Invoke must match the single operator parameter. Passing a
             // different argument count would reference a different overload.
-            gen_invoker2.Invoke(null, val0);
-            gen_invoker2.Invoke(null);
+            invoker.Invoke(null, val0);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -98,9 +98,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 == val1)
             {
             }
-            var gen_invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker3.Invoke(null, val0, val1);
-            gen_invoker3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -111,9 +111,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 != val1)
             {
             }
-            var gen_invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker4.Invoke(null, val0, val1);
-            gen_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -125,9 +125,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object val0 = default;
             var val1 = (bool)val0;
-            var gen_invoker5 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gen_invoker5.Invoke(null, val0);
-            gen_invoker5.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -138,9 +138,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 == val1)
             {
             }
-            var gen_invoker6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker6.Invoke(null, val0, val1);
-            gen_invoker6.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -151,9 +151,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 != val1)
             {
             }
-            var gen_invoker7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker7.Invoke(null, val0, val1);
-            gen_invoker7.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -165,9 +165,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object val0 = default;
             var val1 = (bool)val0;
-            var gen_invoker8 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gen_invoker8.Invoke(null, val0);
-            gen_invoker8.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -178,9 +178,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 == val1)
             {
             }
-            var gen_invoker9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker9.Invoke(null, val0, val1);
-            gen_invoker9.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -191,9 +191,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 != val1)
             {
             }
-            var gen_invoker10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker10.Invoke(null, val0, val1);
-            gen_invoker10.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -205,9 +205,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object val0 = default;
             var val1 = (bool)val0;
-            var gen_invoker11 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gen_invoker11.Invoke(null, val0);
-            gen_invoker11.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -218,9 +218,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 == val1)
             {
             }
-            var gen_invoker12 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker12.Invoke(null, val0, val1);
-            gen_invoker12.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -231,9 +231,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 != val1)
             {
             }
-            var gen_invoker13 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker13.Invoke(null, val0, val1);
-            gen_invoker13.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -245,9 +245,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object val0 = default;
             var val1 = (bool)val0;
-            var gen_invoker14 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gen_invoker14.Invoke(null, val0);
-            gen_invoker14.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -258,9 +258,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 == val1)
             {
             }
-            var gen_invoker15 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker15.Invoke(null, val0, val1);
-            gen_invoker15.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -271,9 +271,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 != val1)
             {
             }
-            var gen_invoker16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker16.Invoke(null, val0, val1);
-            gen_invoker16.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -284,9 +284,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object val0 = default;
             var val1 = (bool)val0;
-            var gen_invoker17 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gen_invoker17.Invoke(null, val0);
-            gen_invoker17.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -297,9 +297,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 == val1)
             {
             }
-            var gen_invoker18 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker18.Invoke(null, val0, val1);
-            gen_invoker18.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -310,9 +310,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 != val1)
             {
             }
-            var gen_invoker19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker19.Invoke(null, val0, val1);
-            gen_invoker19.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -323,9 +323,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object val0 = default;
             var val1 = (bool)val0;
-            var gen_invoker20 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gen_invoker20.Invoke(null, val0);
-            gen_invoker20.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -336,9 +336,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 == val1)
             {
             }
-            var gen_invoker21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker21.Invoke(null, val0, val1);
-            gen_invoker21.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -349,9 +349,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 != val1)
             {
             }
-            var gen_invoker22 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker22.Invoke(null, val0, val1);
-            gen_invoker22.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -362,9 +362,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object val0 = default;
             var val1 = (bool)val0;
-            var gen_invoker23 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gen_invoker23.Invoke(null, val0);
-            gen_invoker23.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -375,9 +375,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 == val1)
             {
             }
-            var gen_invoker24 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker24.Invoke(null, val0, val1);
-            gen_invoker24.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -388,9 +388,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 != val1)
             {
             }
-            var gen_invoker25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker25.Invoke(null, val0, val1);
-            gen_invoker25.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -402,9 +402,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object val0 = default;
             var val1 = (bool)val0;
-            var gen_invoker26 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gen_invoker26.Invoke(null, val0);
-            gen_invoker26.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -415,9 +415,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 == val1)
             {
             }
-            var gen_invoker27 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker27.Invoke(null, val0, val1);
-            gen_invoker27.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -428,9 +428,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 != val1)
             {
             }
-            var gen_invoker28 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker28.Invoke(null, val0, val1);
-            gen_invoker28.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -441,9 +441,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object val0 = default;
             var val1 = (bool)val0;
-            var gen_invoker29 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gen_invoker29.Invoke(null, val0);
-            gen_invoker29.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -454,9 +454,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 == val1)
             {
             }
-            var gen_invoker30 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker30.Invoke(null, val0, val1);
-            gen_invoker30.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -467,9 +467,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 != val1)
             {
             }
-            var gen_invoker31 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker31.Invoke(null, val0, val1);
-            gen_invoker31.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -480,9 +480,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object val0 = default;
             var val1 = (bool)val0;
-            var gen_invoker32 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gen_invoker32.Invoke(null, val0);
-            gen_invoker32.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -493,9 +493,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 == val1)
             {
             }
-            var gen_invoker33 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker33.Invoke(null, val0, val1);
-            gen_invoker33.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -506,9 +506,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 != val1)
             {
             }
-            var gen_invoker34 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker34.Invoke(null, val0, val1);
-            gen_invoker34.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -519,9 +519,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object val0 = default;
             var val1 = (bool)val0;
-            var gen_invoker35 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gen_invoker35.Invoke(null, val0);
-            gen_invoker35.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -532,9 +532,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 == val1)
             {
             }
-            var gen_invoker36 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker36.Invoke(null, val0, val1);
-            gen_invoker36.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -545,9 +545,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 != val1)
             {
             }
-            var gen_invoker37 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker37.Invoke(null, val0, val1);
-            gen_invoker37.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -559,9 +559,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object val0 = default;
             var val1 = (bool)val0;
-            var gen_invoker38 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gen_invoker38.Invoke(null, val0);
-            gen_invoker38.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -572,9 +572,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 == val1)
             {
             }
-            var gen_invoker39 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker39.Invoke(null, val0, val1);
-            gen_invoker39.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -585,9 +585,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 != val1)
             {
             }
-            var gen_invoker40 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker40.Invoke(null, val0, val1);
-            gen_invoker40.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -598,9 +598,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object val0 = default;
             var val1 = (bool)val0;
-            var gen_invoker41 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gen_invoker41.Invoke(null, val0);
-            gen_invoker41.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -611,9 +611,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 == val1)
             {
             }
-            var gen_invoker42 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker42.Invoke(null, val0, val1);
-            gen_invoker42.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -624,9 +624,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 != val1)
             {
             }
-            var gen_invoker43 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker43.Invoke(null, val0, val1);
-            gen_invoker43.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -637,9 +637,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object val0 = default;
             var val1 = (bool)val0;
-            var gen_invoker44 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gen_invoker44.Invoke(null, val0);
-            gen_invoker44.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -650,9 +650,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 == val1)
             {
             }
-            var gen_invoker45 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker45.Invoke(null, val0, val1);
-            gen_invoker45.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -663,9 +663,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 != val1)
             {
             }
-            var gen_invoker46 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker46.Invoke(null, val0, val1);
-            gen_invoker46.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -676,9 +676,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object val0 = default;
             var val1 = (bool)val0;
-            var gen_invoker47 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gen_invoker47.Invoke(null, val0);
-            gen_invoker47.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -689,9 +689,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 == val1)
             {
             }
-            var gen_invoker48 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker48.Invoke(null, val0, val1);
-            gen_invoker48.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -702,9 +702,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 != val1)
             {
             }
-            var gen_invoker49 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker49.Invoke(null, val0, val1);
-            gen_invoker49.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -715,9 +715,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object val0 = default;
             var val1 = (bool)val0;
-            var gen_invoker50 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gen_invoker50.Invoke(null, val0);
-            gen_invoker50.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -728,9 +728,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 == val1)
             {
             }
-            var gen_invoker51 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker51.Invoke(null, val0, val1);
-            gen_invoker51.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -741,9 +741,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 != val1)
             {
             }
-            var gen_invoker52 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker52.Invoke(null, val0, val1);
-            gen_invoker52.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -754,9 +754,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object val0 = default;
             var val1 = (bool)val0;
-            var gen_invoker53 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            gen_invoker53.Invoke(null, val0);
-            gen_invoker53.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -767,9 +767,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 == val1)
             {
             }
-            var gen_invoker54 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker54.Invoke(null, val0, val1);
-            gen_invoker54.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -780,9 +780,9 @@ namespace Unity.VisualScripting.Generated.Aot
             if (val0 != val1)
             {
             }
-            var gen_invoker55 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            gen_invoker55.Invoke(null, val0, val1);
-            gen_invoker55.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, val0, val1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -798,11 +798,11 @@ namespace Unity.VisualScripting.Generated.Aot
             var val1 = (bool)val0;
             // This is the Object-to-bool instantiation, compiled ahead of time for reflective
             // calls.
-            var gen_invoker56 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // It matches the operator's single parameter.
-            gen_invoker56.Invoke(null, val0);
+            invoker.Invoke(null, val0);
             // The parameterless overload is referenced so that it is compiled as well.
-            gen_invoker56.Invoke(null);
+            invoker.Invoke(null);
         }
     }
 }

@@ -23,7 +23,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // ahead-of-time build keeps and compiles it. The result is discarded on purpose.
             // Unity's operator also treats a destroyed object as equal to null, so a graph
             // comparing objects needs this overload rather than a plain reference comparison.
-            var x1 = a != b;
+            var result = a != b;
             // Spelling out this closed generic type makes the ahead-of-time compiler emit code for
             // StaticFunctionInvoker with exactly these type arguments. A graph that builds the
             // same invoker through reflection would otherwise find no compiled code for it. The
@@ -49,7 +49,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The explicit cast calls Object's implicit bool conversion (op_Implicit), which is
             // the truth test a graph applies to an object. It yields false for null and for a
             // destroyed object.
-            var x1 = (bool)a;
+            var result = (bool)a;
             // This invoker takes one operand and returns bool, matching the conversion's
             // signature. The two-operand invoker used for the comparisons does not cover it.
             var func1 = new StaticFunctionInvoker<Object, bool>(null);
@@ -63,7 +63,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object a = null, b = null;
             // Equality needs its own reference because op_Equality and op_Inequality are separate
             // methods. Keeping one leaves the other free to be stripped.
-            var x1 = a == b;
+            var result = a == b;
             // These are the same invoker type arguments as for inequality. Each stub repeats its
             // references, so deleting any single stub leaves the others' references in place.
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
@@ -75,7 +75,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_TMPro_InstructionOverlay_op_Inequality()
         {
             Object a = null, b = null;
-            var x1 = a != b;
+            var result = a != b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -85,7 +85,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_TMP_ExampleScript_01_op_Implicit()
         {
             Object a = null;
-            var x1 = (bool)a;
+            var result = (bool)a;
             var func1 = new StaticFunctionInvoker<Object, bool>(null);
             func1.Invoke(null, a);
             func1.Invoke(null);
@@ -95,7 +95,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_TMP_ExampleScript_01_op_Equality()
         {
             Object a = null, b = null;
-            var x1 = a == b;
+            var result = a == b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -105,7 +105,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_TMP_ExampleScript_01_op_Inequality()
         {
             Object a = null, b = null;
-            var x1 = a != b;
+            var result = a != b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -115,7 +115,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_TMP_FrameRateCounter_op_Implicit()
         {
             Object a = null;
-            var x1 = (bool)a;
+            var result = (bool)a;
             var func1 = new StaticFunctionInvoker<Object, bool>(null);
             func1.Invoke(null, a);
             func1.Invoke(null);
@@ -125,7 +125,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_TMP_FrameRateCounter_op_Equality()
         {
             Object a = null, b = null;
-            var x1 = a == b;
+            var result = a == b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -135,7 +135,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_TMP_FrameRateCounter_op_Inequality()
         {
             Object a = null, b = null;
-            var x1 = a != b;
+            var result = a != b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -145,7 +145,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_TMP_TextEventCheck_op_Implicit()
         {
             Object a = null;
-            var x1 = (bool)a;
+            var result = (bool)a;
             var func1 = new StaticFunctionInvoker<Object, bool>(null);
             func1.Invoke(null, a);
             func1.Invoke(null);
@@ -155,7 +155,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_TMP_TextEventCheck_op_Equality()
         {
             Object a = null, b = null;
-            var x1 = a == b;
+            var result = a == b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -165,7 +165,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_TMP_TextEventCheck_op_Inequality()
         {
             Object a = null, b = null;
-            var x1 = a != b;
+            var result = a != b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -175,7 +175,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_TMP_TextInfoDebugTool_op_Implicit()
         {
             Object a = null;
-            var x1 = (bool)a;
+            var result = (bool)a;
             var func1 = new StaticFunctionInvoker<Object, bool>(null);
             func1.Invoke(null, a);
             func1.Invoke(null);
@@ -185,7 +185,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_TMP_TextInfoDebugTool_op_Equality()
         {
             Object a = null, b = null;
-            var x1 = a == b;
+            var result = a == b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -195,7 +195,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_TMP_TextInfoDebugTool_op_Inequality()
         {
             Object a = null, b = null;
-            var x1 = a != b;
+            var result = a != b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -205,7 +205,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_TMP_TextSelector_A_op_Implicit()
         {
             Object a = null;
-            var x1 = (bool)a;
+            var result = (bool)a;
             var func1 = new StaticFunctionInvoker<Object, bool>(null);
             func1.Invoke(null, a);
             func1.Invoke(null);
@@ -215,7 +215,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_TMP_TextSelector_A_op_Equality()
         {
             Object a = null, b = null;
-            var x1 = a == b;
+            var result = a == b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -225,7 +225,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_TMP_TextSelector_A_op_Inequality()
         {
             Object a = null, b = null;
-            var x1 = a != b;
+            var result = a != b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -235,7 +235,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_TMP_TextSelector_B_op_Implicit()
         {
             Object a = null;
-            var x1 = (bool)a;
+            var result = (bool)a;
             var func1 = new StaticFunctionInvoker<Object, bool>(null);
             func1.Invoke(null, a);
             func1.Invoke(null);
@@ -245,7 +245,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_TMP_TextSelector_B_op_Equality()
         {
             Object a = null, b = null;
-            var x1 = a == b;
+            var result = a == b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -255,7 +255,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_TMP_TextSelector_B_op_Inequality()
         {
             Object a = null, b = null;
-            var x1 = a != b;
+            var result = a != b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -265,7 +265,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_TMP_UiFrameRateCounter_op_Implicit()
         {
             Object a = null;
-            var x1 = (bool)a;
+            var result = (bool)a;
             var func1 = new StaticFunctionInvoker<Object, bool>(null);
             func1.Invoke(null, a);
             func1.Invoke(null);
@@ -275,7 +275,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_TMP_UiFrameRateCounter_op_Equality()
         {
             Object a = null, b = null;
-            var x1 = a == b;
+            var result = a == b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -285,7 +285,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_TMP_UiFrameRateCounter_op_Inequality()
         {
             Object a = null, b = null;
-            var x1 = a != b;
+            var result = a != b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -295,7 +295,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_VertexColorCycler_op_Implicit()
         {
             Object a = null;
-            var x1 = (bool)a;
+            var result = (bool)a;
             var func1 = new StaticFunctionInvoker<Object, bool>(null);
             func1.Invoke(null, a);
             func1.Invoke(null);
@@ -305,7 +305,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_VertexColorCycler_op_Equality()
         {
             Object a = null, b = null;
-            var x1 = a == b;
+            var result = a == b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -315,7 +315,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_VertexColorCycler_op_Inequality()
         {
             Object a = null, b = null;
-            var x1 = a != b;
+            var result = a != b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -325,7 +325,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_VertexJitter_op_Implicit()
         {
             Object a = null;
-            var x1 = (bool)a;
+            var result = (bool)a;
             var func1 = new StaticFunctionInvoker<Object, bool>(null);
             func1.Invoke(null, a);
             func1.Invoke(null);
@@ -335,7 +335,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_VertexJitter_op_Equality()
         {
             Object a = null, b = null;
-            var x1 = a == b;
+            var result = a == b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -345,7 +345,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_VertexJitter_op_Inequality()
         {
             Object a = null, b = null;
-            var x1 = a != b;
+            var result = a != b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -355,7 +355,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_VertexShakeA_op_Implicit()
         {
             Object a = null;
-            var x1 = (bool)a;
+            var result = (bool)a;
             var func1 = new StaticFunctionInvoker<Object, bool>(null);
             func1.Invoke(null, a);
             func1.Invoke(null);
@@ -365,7 +365,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_VertexShakeA_op_Equality()
         {
             Object a = null, b = null;
-            var x1 = a == b;
+            var result = a == b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -375,7 +375,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_VertexShakeA_op_Inequality()
         {
             Object a = null, b = null;
-            var x1 = a != b;
+            var result = a != b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -385,7 +385,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_VertexShakeB_op_Implicit()
         {
             Object a = null;
-            var x1 = (bool)a;
+            var result = (bool)a;
             var func1 = new StaticFunctionInvoker<Object, bool>(null);
             func1.Invoke(null, a);
             func1.Invoke(null);
@@ -395,7 +395,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_VertexShakeB_op_Equality()
         {
             Object a = null, b = null;
-            var x1 = a == b;
+            var result = a == b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -405,7 +405,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_VertexShakeB_op_Inequality()
         {
             Object a = null, b = null;
-            var x1 = a != b;
+            var result = a != b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -415,7 +415,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_VertexZoom_op_Implicit()
         {
             Object a = null;
-            var x1 = (bool)a;
+            var result = (bool)a;
             var func1 = new StaticFunctionInvoker<Object, bool>(null);
             func1.Invoke(null, a);
             func1.Invoke(null);
@@ -425,7 +425,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_VertexZoom_op_Equality()
         {
             Object a = null, b = null;
-            var x1 = a == b;
+            var result = a == b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -435,7 +435,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_VertexZoom_op_Inequality()
         {
             Object a = null, b = null;
-            var x1 = a != b;
+            var result = a != b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -445,7 +445,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_WarpTextExample_op_Implicit()
         {
             Object a = null;
-            var x1 = (bool)a;
+            var result = (bool)a;
             var func1 = new StaticFunctionInvoker<Object, bool>(null);
             func1.Invoke(null, a);
             func1.Invoke(null);
@@ -455,7 +455,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_WarpTextExample_op_Equality()
         {
             Object a = null, b = null;
-            var x1 = a == b;
+            var result = a == b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -465,7 +465,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_WarpTextExample_op_Inequality()
         {
             Object a = null, b = null;
-            var x1 = a != b;
+            var result = a != b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -475,7 +475,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_Editor_CinemachineBrainEditor_op_Implicit()
         {
             Object a = null;
-            var x1 = (bool)a;
+            var result = (bool)a;
             var func1 = new StaticFunctionInvoker<Object, bool>(null);
             func1.Invoke(null, a);
             func1.Invoke(null);
@@ -485,7 +485,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_Editor_CinemachineBrainEditor_op_Equality()
         {
             Object a = null, b = null;
-            var x1 = a == b;
+            var result = a == b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -495,7 +495,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_Editor_CinemachineBrainEditor_op_Inequality()
         {
             Object a = null, b = null;
-            var x1 = a != b;
+            var result = a != b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -505,7 +505,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_Editor_CinemachineImpulseChannels_op_Implicit()
         {
             Object a = null;
-            var x1 = (bool)a;
+            var result = (bool)a;
             var func1 = new StaticFunctionInvoker<Object, bool>(null);
             func1.Invoke(null, a);
             func1.Invoke(null);
@@ -515,7 +515,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_Editor_CinemachineImpulseChannels_op_Equality()
         {
             Object a = null, b = null;
-            var x1 = a == b;
+            var result = a == b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -525,7 +525,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_Editor_CinemachineImpulseChannels_op_Inequality()
         {
             Object a = null, b = null;
-            var x1 = a != b;
+            var result = a != b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -535,7 +535,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_Editor_CinemachineTool_op_Implicit()
         {
             Object a = null;
-            var x1 = (bool)a;
+            var result = (bool)a;
             var func1 = new StaticFunctionInvoker<Object, bool>(null);
             func1.Invoke(null, a);
             func1.Invoke(null);
@@ -545,7 +545,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_Editor_CinemachineTool_op_Equality()
         {
             Object a = null, b = null;
-            var x1 = a == b;
+            var result = a == b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -555,7 +555,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_Editor_CinemachineTool_op_Inequality()
         {
             Object a = null, b = null;
-            var x1 = a != b;
+            var result = a != b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -565,7 +565,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_Editor_CinemachineLensPresets_op_Implicit()
         {
             Object a = null;
-            var x1 = (bool)a;
+            var result = (bool)a;
             var func1 = new StaticFunctionInvoker<Object, bool>(null);
             func1.Invoke(null, a);
             func1.Invoke(null);
@@ -575,7 +575,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_Editor_CinemachineLensPresets_op_Equality()
         {
             Object a = null, b = null;
-            var x1 = a == b;
+            var result = a == b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -585,7 +585,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_Editor_CinemachineLensPresets_op_Inequality()
         {
             Object a = null, b = null;
-            var x1 = a != b;
+            var result = a != b;
             var func1 = new StaticFunctionInvoker<Object, Object, bool>(null);
             func1.Invoke(null, a, b);
             func1.Invoke(null);
@@ -595,7 +595,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_Editor_ScriptableObjectUtility_op_Implicit()
         {
             Object a = null;
-            var x1 = (bool)a;
+            var result = (bool)a;
             var func1 = new StaticFunctionInvoker<Object, bool>(null);
             func1.Invoke(null, a);
             func1.Invoke(null);

@@ -75,7 +75,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // An explicit cast is used so the conversion operator is emitted as a call. If the
             // result were assigned nowhere or the cast were removed, op_Implicit would not be
             // referenced.
-            var val1 = (bool)val0;
+            var result = (bool)val0;
             // This is a single-parameter instantiation, Object to bool. It is distinct from the
             // two-parameter one, so it needs its own construction.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -124,7 +124,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TimelineProjectSettings_op_Implicit()
         {
             UnityEngine.Object val0 = default;
-            var val1 = (bool)val0;
+            var result = (bool)val0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, val0);
             invoker.Invoke(null);
@@ -164,7 +164,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_AnimatorMessageListener_op_Implicit()
         {
             UnityEngine.Object val0 = default;
-            var val1 = (bool)val0;
+            var result = (bool)val0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, val0);
             invoker.Invoke(null);
@@ -204,7 +204,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_LudiqBehaviour_op_Implicit()
         {
             UnityEngine.Object val0 = default;
-            var val1 = (bool)val0;
+            var result = (bool)val0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, val0);
             invoker.Invoke(null);
@@ -244,7 +244,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_LudiqScriptableObject_op_Implicit()
         {
             UnityEngine.Object val0 = default;
-            var val1 = (bool)val0;
+            var result = (bool)val0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, val0);
             invoker.Invoke(null);
@@ -283,7 +283,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_MacroScriptableObject_op_Implicit()
         {
             UnityEngine.Object val0 = default;
-            var val1 = (bool)val0;
+            var result = (bool)val0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, val0);
             invoker.Invoke(null);
@@ -322,7 +322,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_ScriptGraphAsset_op_Implicit()
         {
             UnityEngine.Object val0 = default;
-            var val1 = (bool)val0;
+            var result = (bool)val0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, val0);
             invoker.Invoke(null);
@@ -361,7 +361,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_ScriptMachine_op_Implicit()
         {
             UnityEngine.Object val0 = default;
-            var val1 = (bool)val0;
+            var result = (bool)val0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, val0);
             invoker.Invoke(null);
@@ -401,7 +401,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_ActivationTrack_op_Implicit()
         {
             UnityEngine.Object val0 = default;
-            var val1 = (bool)val0;
+            var result = (bool)val0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, val0);
             invoker.Invoke(null);
@@ -440,7 +440,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit()
         {
             UnityEngine.Object val0 = default;
-            var val1 = (bool)val0;
+            var result = (bool)val0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, val0);
             invoker.Invoke(null);
@@ -479,7 +479,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_AnimationTrack_op_Implicit()
         {
             UnityEngine.Object val0 = default;
-            var val1 = (bool)val0;
+            var result = (bool)val0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, val0);
             invoker.Invoke(null);
@@ -518,7 +518,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_TimelineAsset_op_Implicit()
         {
             UnityEngine.Object val0 = default;
-            var val1 = (bool)val0;
+            var result = (bool)val0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, val0);
             invoker.Invoke(null);
@@ -558,7 +558,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_TrackAsset_op_Implicit()
         {
             UnityEngine.Object val0 = default;
-            var val1 = (bool)val0;
+            var result = (bool)val0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, val0);
             invoker.Invoke(null);
@@ -597,7 +597,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_AudioPlayableAsset_op_Implicit()
         {
             UnityEngine.Object val0 = default;
-            var val1 = (bool)val0;
+            var result = (bool)val0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, val0);
             invoker.Invoke(null);
@@ -636,7 +636,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_AudioTrack_op_Implicit()
         {
             UnityEngine.Object val0 = default;
-            var val1 = (bool)val0;
+            var result = (bool)val0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, val0);
             invoker.Invoke(null);
@@ -675,7 +675,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_ControlPlayableAsset_op_Implicit()
         {
             UnityEngine.Object val0 = default;
-            var val1 = (bool)val0;
+            var result = (bool)val0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, val0);
             invoker.Invoke(null);
@@ -714,7 +714,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_ControlTrack_op_Implicit()
         {
             UnityEngine.Object val0 = default;
-            var val1 = (bool)val0;
+            var result = (bool)val0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, val0);
             invoker.Invoke(null);
@@ -753,7 +753,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_Marker_op_Implicit()
         {
             UnityEngine.Object val0 = default;
-            var val1 = (bool)val0;
+            var result = (bool)val0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, val0);
             invoker.Invoke(null);
@@ -795,7 +795,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is null, so the conversion below yields false.
             UnityEngine.Object val0 = default;
             // The explicit cast keeps the bool conversion referenced for this type's stub.
-            var val1 = (bool)val0;
+            var result = (bool)val0;
             // This is the Object-to-bool instantiation, compiled ahead of time for reflective
             // calls.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);

@@ -71,10 +71,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_EventSystem_op_Implicit()
         {
             UnityEngine.Object a = default;
-            // The explicit cast calls UnityEngine.Object's implicit bool operator. That operator
+            // Assigning to bool calls UnityEngine.Object's implicit bool operator. That operator
             // yields false for null and for a destroyed object, and true only for a live one. With
             // a = default the result is false.
-            bool result = (bool)a;
+            bool result = a;
             // StaticFunctionInvoker<Object, bool> is a different closed type from the
             // three-argument invoker used by the comparison stubs. Each needs its own reference to
             // have code on ahead-of-time builds.
@@ -115,7 +115,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_EventTrigger_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool result = (bool)a;
+            bool result = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -152,7 +152,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_BaseInput_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool result = (bool)a;
+            bool result = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -184,7 +184,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_BaseInputModule_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool result = (bool)a;
+            bool result = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -220,7 +220,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_PointerInputModule_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool result = (bool)a;
+            bool result = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -252,7 +252,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_StandaloneInputModule_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool result = (bool)a;
+            bool result = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -289,7 +289,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_BaseRaycaster_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool result = (bool)a;
+            bool result = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -321,7 +321,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool result = (bool)a;
+            bool result = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -353,7 +353,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool result = (bool)a;
+            bool result = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -389,7 +389,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_UIBehaviour_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool result = (bool)a;
+            bool result = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -425,7 +425,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TextContainer_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool result = (bool)a;
+            bool result = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -457,7 +457,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TextMeshPro_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool result = (bool)a;
+            bool result = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -489,7 +489,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TextMeshProUGUI_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool result = (bool)a;
+            bool result = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -526,7 +526,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_Asset_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool result = (bool)a;
+            bool result = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -561,7 +561,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_ColorGradient_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool result = (bool)a;
+            bool result = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -597,7 +597,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_Dropdown_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool result = (bool)a;
+            bool result = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -629,7 +629,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_FontAsset_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool result = (bool)a;
+            bool result = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -661,7 +661,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_InputField_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool result = (bool)a;
+            bool result = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -698,7 +698,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_InputValidator_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool result = (bool)a;
+            bool result = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);

@@ -885,7 +885,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
         /// <summary>
         /// Equality for CinemachineBlendListCamera. Like TMP_InputValidator, this type has only
-        /// Equality and Inequality or Equality stubs here.
+        /// part of its stubs here: its inequality stub is in AotStubs.CinemachineCameras.cs.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
         public static void Cinemachine_CinemachineBlendListCamera_op_Equality()

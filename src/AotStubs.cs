@@ -641,8 +641,8 @@ public partial class AotStubs
     }
 
     /// <summary>
-    /// Only the conversion stub appears for this type. A graph that compares its instances with ==
-    /// or != would need matching equality stubs in the same form.
+    /// Only the conversion stub for this type is in this file. Its equality and inequality stubs
+    /// are in AotStubs.TMProExamples.cs.
     /// </summary>
     [UnityEngine.Scripting.PreserveAttribute]
     public static void ChatController_op_Implicit() {
